@@ -5,7 +5,7 @@ using Xunit;
 namespace Mvc.RazorTools.FontAwesome.Tests
 {
 	/// <summary>
-	/// Tests the icon set's three jobs, the lookup, the static fields and the table's rule.
+	/// Tests the lookup by name, the static fields and the rule that every table entry follows.
 	/// </summary>
 	public class FontAwesomeIconSetTests
 	{
